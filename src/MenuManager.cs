@@ -34,11 +34,9 @@ namespace Rensatix.Interfaces
 
                 serviceBinding.MaxBufferPoolSize = 2147483647;
 
-                HttpTransportSecurity transport = new HttpTransportSecurity();
+                HttpTransportSecurity transport = serviceBinding.Security.Transport;
 
                 transport.ClientCredentialType = HttpClientCredentialType.None;
-
-                serviceBinding.Security.Transport = transport;
                 
                 return serviceBinding;
             }

@@ -30,9 +30,8 @@ namespace Rensatix.Interfaces
                 Binding.MaxReceivedMessageSize = 2147483647;
                 Binding.MaxBufferPoolSize = 2147483647;
 
-                var HttpTransportSecurity = new HttpTransportSecurity();
+                var HttpTransportSecurity = Binding.Security.Transport;
                 HttpTransportSecurity.ClientCredentialType = HttpClientCredentialType.None;
-                Binding.Security.Transport = HttpTransportSecurity;
 
                 return Binding;
             }
