@@ -57,6 +57,11 @@ namespace Rensatix.Stubs
             return data.Element("incidents").Elements("incident").First(i => (string)i.Attribute("number") == (string)task.Attribute("incident"));
         }
 
+        private static XElement Node(XElement incident, string name)
+        {
+            return incident.Elements("node").FirstOrDefault(n => (string)n.Attribute("name") == name);
+        }
+
         private static string NoTask(string user, string taskId)
         {
             return string.Format("Task {0} is not open for user {1}", taskId, user);
@@ -103,7 +108,7 @@ namespace Rensatix.Stubs
             if (task == null)
                 return new GetNodeValueResponse { error = NoTask(request.user, request.taskId) };
 
-            var node = Incident(task).Elements("node").FirstOrDefault(n => (string)n.Attribute("name") == request.node);
+            var node = Node(Incident(task), request.node);
             if (node == null)
                 return new GetNodeValueResponse { error = "Unknown node " + request.node };
 
@@ -119,7 +124,7 @@ namespace Rensatix.Stubs
             var incident = Incident(task);
             foreach (var variable in request.variables ?? Enumerable.Empty<NodeVariables>())
             {
-                var node = incident.Elements("node").FirstOrDefault(n => (string)n.Attribute("name") == variable.Name);
+                var node = Node(incident, variable.Name);
                 if (node == null)
                     incident.Add(node = new XElement("node", new XAttribute("name", variable.Name)));
                 node.SetAttributeValue("value", variable.Value);
