@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.Threading;
 using System.Xml.Linq;
 
@@ -50,8 +51,13 @@ namespace Rensatix.Stubs
 
         private static ServiceHost Open(object service, Type contract, string address)
         {
+            // Listens on the address's own host, 127.0.0.1, not on every interface; Mono's WSHttpBinding
+            // doesn't hand HostNameComparisonMode on to its transport, so it is set there.
+            var binding = new CustomBinding(new WSHttpBinding(SecurityMode.None));
+            binding.Elements.Find<HttpTransportBindingElement>().HostNameComparisonMode = HostNameComparisonMode.Exact;
+
             var host = new ServiceHost(service);
-            host.AddServiceEndpoint(contract, new WSHttpBinding(SecurityMode.None), address);
+            host.AddServiceEndpoint(contract, binding, address);
             host.Open();
             return host;
         }
