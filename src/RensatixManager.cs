@@ -26,7 +26,7 @@ namespace Rensatix.Interfaces
             get
             {
                 var Binding = new WSHttpBinding();
-                Binding.Security.Mode = SecurityMode.None;
+                Binding.Security.Mode = SecurityMode.Transport;
                 Binding.MaxReceivedMessageSize = 2147483647;
                 Binding.MaxBufferPoolSize = 2147483647;
 

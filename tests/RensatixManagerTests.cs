@@ -1,3 +1,4 @@
+using Microsoft.Win32;
 using Rensatix.Interfaces.RensatixIntegration;
 using System;
 using System.Collections.Generic;
@@ -11,10 +12,25 @@ namespace Rensatix.Interfaces.Tests
         private readonly RensatixManager rensatix = new RensatixManager();
 
         [Fact]
-        public void Autenticate_AcceptsOnlyTheRightPassword()
+        public void Autenticate_AcceptsOnlyTheRightPasswordAndSendsItOnlyOverHttps()
         {
             Assert.True(rensatix.Autenticate("ana", "ana-2026"));
             Assert.False(rensatix.Autenticate("ana", "luis-2026"));
+
+            // A plain http address of the integration layer is refused before anything is sent.
+            using (var key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Rensatix"))
+            {
+                var url = (string)key.GetValue("RensatixIntegrationLayerUrl");
+                key.SetValue("RensatixIntegrationLayerUrl", url.Replace("https://", "http://"));
+                try
+                {
+                    Assert.Throws<ArgumentException>(() => rensatix.Autenticate("ana", "ana-2026"));
+                }
+                finally
+                {
+                    key.SetValue("RensatixIntegrationLayerUrl", url);
+                }
+            }
         }
 
         [Fact]
