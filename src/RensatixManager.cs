@@ -51,6 +51,8 @@ namespace Rensatix.Interfaces
 
                 if (proxy.Autenticate(Usuario, Contrasena, out Valid, out Error))
                     Result = Valid;
+                else
+                    throw new Exception(string.Format("Autenticate error: {0}", Error));
             }
 
             return Result;
