@@ -30,9 +30,9 @@ namespace Rensatix.Interfaces
 
                 // Int32.MaxValue removes the size cap so long form lists and control settings are
                 // not rejected.
-                serviceBinding.MaxReceivedMessageSize = 2147483647;
+                serviceBinding.MaxReceivedMessageSize = int.MaxValue;
 
-                serviceBinding.MaxBufferPoolSize = 2147483647;
+                serviceBinding.MaxBufferPoolSize = int.MaxValue;
 
                 HttpTransportSecurity transport = serviceBinding.Security.Transport;
 

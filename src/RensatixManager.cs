@@ -27,8 +27,8 @@ namespace Rensatix.Interfaces
             {
                 var Binding = new WSHttpBinding();
                 Binding.Security.Mode = SecurityMode.Transport;
-                Binding.MaxReceivedMessageSize = 2147483647;
-                Binding.MaxBufferPoolSize = 2147483647;
+                Binding.MaxReceivedMessageSize = int.MaxValue;
+                Binding.MaxBufferPoolSize = int.MaxValue;
 
                 var HttpTransportSecurity = Binding.Security.Transport;
                 HttpTransportSecurity.ClientCredentialType = HttpClientCredentialType.None;

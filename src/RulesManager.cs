@@ -27,11 +27,11 @@ namespace Rensatix.Interfaces
 
                 serviceBinding.Security.Mode = SecurityMode.None;
 
-                // 2147483647 is Int32.MaxValue, so no reply is rejected for size; a smaller cap
+                // With Int32.MaxValue no reply is rejected for size; a smaller cap
                 // would fault large rule or form responses.
-                serviceBinding.MaxReceivedMessageSize = 2147483647;
+                serviceBinding.MaxReceivedMessageSize = int.MaxValue;
 
-                serviceBinding.MaxBufferPoolSize = 2147483647;
+                serviceBinding.MaxBufferPoolSize = int.MaxValue;
 
                 HttpTransportSecurity transport = serviceBinding.Security.Transport;
 
