@@ -25,15 +25,15 @@ namespace Rensatix.Interfaces
         {
             get
             {
-                var Binding = new WSHttpBinding();
-                Binding.Security.Mode = SecurityMode.Transport;
-                Binding.MaxReceivedMessageSize = int.MaxValue;
-                Binding.MaxBufferPoolSize = int.MaxValue;
+                var binding = new WSHttpBinding();
+                binding.Security.Mode = SecurityMode.Transport;
+                binding.MaxReceivedMessageSize = int.MaxValue;
+                binding.MaxBufferPoolSize = int.MaxValue;
 
-                var HttpTransportSecurity = Binding.Security.Transport;
-                HttpTransportSecurity.ClientCredentialType = HttpClientCredentialType.None;
+                var transport = binding.Security.Transport;
+                transport.ClientCredentialType = HttpClientCredentialType.None;
 
-                return Binding;
+                return binding;
             }
         }
 

@@ -45,9 +45,9 @@ namespace Rensatix.Interfaces
         {
             // A new client is built per call and disposed by the using block, so no channel is
             // shared between calls.
-            using (RensatixRulesClient RensatixRulesClient = new RensatixRulesClient(wSHttpBinding, endpointAddress))
+            using (RensatixRulesClient rensatixRulesClient = new RensatixRulesClient(wSHttpBinding, endpointAddress))
             {
-                return RensatixRulesClient.GetNextStep(Process, Step, Incident, Variables);
+                return rensatixRulesClient.GetNextStep(Process, Step, Incident, Variables);
             }
         }
     }
