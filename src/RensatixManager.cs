@@ -16,8 +16,7 @@ namespace Rensatix.Interfaces
                 var entidadParametros = new ObtieneParametros();
                 
                 var url = entidadParametros.GetValueKeyRegedit("RensatixIntegrationLayerUrl", false);
-                var RensatixIntegrationLayerUrl = url;
-                return new EndpointAddress(RensatixIntegrationLayerUrl);
+                return new EndpointAddress(url);
             }
         }
 
